@@ -1,0 +1,91 @@
+-- 入金処理（BASV0230）の登録ストアド。p_mode: 1 新規、2 修正、4 削除。入金No. を返します。
+-- 修正では区分行・消込行を更新前の行（old_flg '1'）として残し、画面の deleteOriginal が削除します。
+create function basv0230_proc(p_mode varchar, p_nyukin_no integer, p_nyukin_ymd varchar, p_tok_cd varchar,
+  p_uri_no varchar, p_nyukin_kbn varchar, p_nyukin_gaku bigint, p_tesuryo bigint, p_cyosei_gaku bigint,
+  p_furikikan varchar, p_tegata_ymd varchar, p_tegata_no varchar, p_nyukin_term_id varchar,
+  p_keshi_seikyu_ymd varchar, p_tan_cd varchar, p_biko varchar) returns integer
+language plpgsql as $$
+declare
+  v_no integer := p_nyukin_no;
+  v_total bigint := coalesce(p_nyukin_gaku, 0) + coalesce(p_tesuryo, 0) + coalesce(p_cyosei_gaku, 0);
+begin
+  if p_mode = '4' then
+    delete from t_nyukin_kbn where nyukin_no = v_no;
+    delete from t_nyukin_keshi where nyukin_no = v_no;
+    delete from t_nyukin where nyukin_no = v_no;
+    return v_no;
+  end if;
+  if p_mode = '1' then
+    lock table t_nyukin in exclusive mode;
+    select coalesce(max(nyukin_no), 0) + 1 into v_no from t_nyukin;
+    insert into t_nyukin (nyukin_no, nyukin_ymd, input_ymd) values (v_no, p_nyukin_ymd, to_char(current_date, 'YYYYMMDD'));
+  else
+    update t_nyukin_kbn set old_flg = '1' where nyukin_no = v_no;
+    update t_nyukin_keshi set old_flg = '1' where nyukin_no = v_no;
+  end if;
+  update t_nyukin set nyukin_ymd = p_nyukin_ymd, tok_cd = p_tok_cd, uri_no = nullif(p_uri_no, ''),
+    tan_cd = p_tan_cd, furikikan = p_furikikan, nyukin_term_id = p_nyukin_term_id, tegata_ymd = p_tegata_ymd,
+    tegata_no = p_tegata_no, keshi_seikyu_ymd = p_keshi_seikyu_ymd, nyukin_gaku = coalesce(p_nyukin_gaku, 0),
+    tesuryo = coalesce(p_tesuryo, 0), cyosei_gaku = coalesce(p_cyosei_gaku, 0), total_gaku = v_total, biko = p_biko
+  where nyukin_no = v_no;
+  if not found then
+    raise exception '入金No. % がありません', v_no;
+  end if;
+  insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku, tegata_ymd, tegata_no)
+    values (v_no, 1, coalesce(p_nyukin_kbn, ''), coalesce(p_nyukin_gaku, 0), p_tegata_ymd, p_tegata_no);
+  if coalesce(p_uri_no, '') <> '' then
+    insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku) values (v_no, p_uri_no, v_total);
+  end if;
+  return v_no;
+end $$;
+
+-- 入金登録（BASV0232）の登録ストアド。区分行は w_nyukin_kbn、消込は売上No. 指定なら合計額を
+-- その売上に、なければ w_nyukin_keshi の消込額を売上ごとに登録します。p_mode は basv0230_proc と同じ。
+create function basv0232_proc(p_mode varchar, p_sid varchar, p_nyukin_no integer, p_nyukin_ymd varchar,
+  p_input_ymd varchar, p_tok_cd varchar, p_uri_no varchar, p_eig_cd varchar, p_tan_cd varchar,
+  p_furikikan varchar, p_nyukin_term_id varchar, p_tegata_ymd varchar, p_tegata_no varchar,
+  p_keshi_seikyu_ymd varchar, p_tesuryo bigint, p_cyosei_gaku bigint, p_sousai_flg varchar, p_biko varchar)
+  returns integer
+language plpgsql as $$
+declare
+  v_no integer := p_nyukin_no;
+  v_gaku bigint;
+  v_total bigint;
+begin
+  if p_mode = '4' then
+    delete from t_nyukin_kbn where nyukin_no = v_no;
+    delete from t_nyukin_keshi where nyukin_no = v_no;
+    delete from t_nyukin where nyukin_no = v_no;
+    return v_no;
+  end if;
+  select coalesce(sum(nyukin_gaku), 0) into v_gaku from w_nyukin_kbn where sid = p_sid;
+  v_total := v_gaku + coalesce(p_tesuryo, 0) + coalesce(p_cyosei_gaku, 0);
+  if p_mode = '1' then
+    lock table t_nyukin in exclusive mode;
+    select coalesce(max(nyukin_no), 0) + 1 into v_no from t_nyukin;
+    insert into t_nyukin (nyukin_no, nyukin_ymd) values (v_no, p_nyukin_ymd);
+  else
+    update t_nyukin_kbn set old_flg = '1' where nyukin_no = v_no;
+    update t_nyukin_keshi set old_flg = '1' where nyukin_no = v_no;
+  end if;
+  update t_nyukin set nyukin_ymd = p_nyukin_ymd, input_ymd = p_input_ymd, tok_cd = p_tok_cd,
+    uri_no = nullif(p_uri_no, ''), eig_cd = p_eig_cd, tan_cd = p_tan_cd, furikikan = p_furikikan,
+    nyukin_term_id = p_nyukin_term_id, tegata_ymd = p_tegata_ymd, tegata_no = p_tegata_no,
+    keshi_seikyu_ymd = p_keshi_seikyu_ymd, nyukin_gaku = v_gaku, tesuryo = coalesce(p_tesuryo, 0),
+    cyosei_gaku = coalesce(p_cyosei_gaku, 0), total_gaku = v_total, sousai_flg = coalesce(p_sousai_flg, '0'),
+    biko = p_biko
+  where nyukin_no = v_no;
+  if not found then
+    raise exception '入金No. % がありません', v_no;
+  end if;
+  insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku, tegata_ymd, tegata_no, biko)
+    select v_no, row_number() over (order by row_no), kbn, nyukin_gaku, tegata_ymd, tegata_no, biko
+    from w_nyukin_kbn where sid = p_sid and coalesce(nyukin_gaku, 0) <> 0;
+  if coalesce(p_uri_no, '') <> '' then
+    insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku) values (v_no, p_uri_no, v_total);
+  else
+    insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku)
+      select v_no, uri_no, keshi_gaku from w_nyukin_keshi where sid = p_sid and coalesce(keshi_gaku, 0) <> 0;
+  end if;
+  return v_no;
+end $$;
