@@ -44,6 +44,18 @@ namespace torrelio.Tests
                 sirCd == null ? "null" : "'" + sirCd + "'", sirCd == null ? "null" : "'仕入 " + sirCd + "'");
         }
 
+        /// <summary>A saved payment of one kind row, allocated to uriNo when given.</summary>
+        public static void payment(int no, string tokCd, long gaku, string ymd = "20261201", string uriNo = null, string autoFlg = "0")
+        {
+            exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, uri_no, tan_cd, nyukin_gaku, total_gaku, auto_flg) values ({0}, '{1}', '{2}', {3}, 'T01', {4}, {4}, '{5}')",
+                no, ymd, tokCd, uriNo == null ? "null" : "'" + uriNo + "'", gaku, autoFlg);
+            exec("insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku) values ({0}, 1, '1', {1})", no, gaku);
+            if (uriNo != null)
+            {
+                exec("insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku) values ({0}, '{1}', {2})", no, uriNo, gaku);
+            }
+        }
+
         /// <summary>A billed, sold sales row.</summary>
         public static void sales(string uriNo, string tokCd, long uriGaku, string uriYmd = "20261101", string uriFlg = "1", string seikyuFlg = "1")
         {
@@ -183,6 +195,16 @@ namespace torrelio.Tests
                 g.CurrentCell.Value = text;
             }
             g.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Selects a grid row as a double click does (raises SelectRow).</summary>
+        public void selectRow(string gridId, int row)
+        {
+            BaseGrid g = grid(gridId);
+            g.CurrentCell = g.Rows[row].Cells[0];
+            typeof(BaseGrid).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(0, row) });
             Application.DoEvents();
         }
 
