@@ -198,6 +198,33 @@ namespace torrelio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks a check box or button cell.</summary>
+        public void click(string gridId, int row, string col)
+        {
+            BaseGrid g = grid(gridId);
+            g.Focus();
+            g.CurrentCell = g.Rows[row].Cells[col];
+            if (g.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                g.BeginEdit(true);
+                ((IDataGridViewEditingCell)g.CurrentCell).EditingCellFormattedValue = !g.getCellChecked(g.CurrentCell.Value);
+            }
+            invoke(g, "OnCellContentClick", new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row));
+        }
+
+        /// <summary>Presses Enter in a grid.</summary>
+        public void enter(string gridId)
+        {
+            invoke(grid(gridId), "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+        }
+
+        private void invoke(BaseGrid g, string method, EventArgs e)
+        {
+            typeof(BaseGrid).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(g, new object[] { e });
+            Application.DoEvents();
+        }
+
         /// <summary>Selects a grid row as a double click does (raises SelectRow).</summary>
         public void selectRow(string gridId, int row)
         {
