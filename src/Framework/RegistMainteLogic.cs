@@ -77,7 +77,7 @@ namespace torrelio
                 ((BaseTextBox)getField(key)).ReadOnly = newMode == MODE_NEW && !needKeyInput();
             }
             setFieldEnabled("btnF10", editable);
-            setFieldEnabled("btnSF10", newMode == MODE_UPDATE);
+            setFieldEnabled("btnSF10", false);
         }
 
         /// <summary>
@@ -176,7 +176,10 @@ namespace torrelio
         /// </summary>
         public void callEvent()
         {
-            commitActive();
+            if (!confirmLost())
+            {
+                return;
+            }
             if (string.IsNullOrEmpty(getFieldString(def.key)))
             {
                 MessageUtil.showMessage("HMSVCOMN_03", getKeyTitle());
@@ -255,6 +258,7 @@ namespace torrelio
                 setFieldString(c.ColumnName, (string)dt.Rows[0][c]);
             }
             setFieldString(def.key, keyValue);
+            setFieldEnabled("btnSF10", loadMode == MODE_UPDATE);
             foreach (XmlElement g in def.grids.Values)
             {
                 if (g.HasAttribute("load"))
