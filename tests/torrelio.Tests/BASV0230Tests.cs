@@ -103,6 +103,22 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void InvalidDateOrAmountIsRefusedOnSave()
+        {
+            using (ScreenDriver s = new ScreenDriver("BASV0230"))
+            {
+                s.type("tok_cd", "C01");
+                s.type("nyukin_gaku", "12x");
+                s.press("btnF10");
+                s.type("nyukin_gaku", "100");
+                s.type("nyukin_ymd", "2026/13/45");
+                s.press("btnF10");
+                Assert.Equal(new[] { "HMSVCOMN_07", "HMSVCOMN_07" }, s.messages.ToArray());
+                Assert.Null(Db.scalar("select nyukin_no::text from t_nyukin"));
+            }
+        }
+
+        [Fact]
         public void ClosedPeriodRuleOnSave()
         {
             Db.setting("uk-lock", "1");
