@@ -338,6 +338,10 @@ namespace torrelio
         /// </summary>
         protected Control getField(string id)
         {
+            if (string.IsNullOrEmpty(id))
+            {
+                return null;
+            }
             Control c = (Control)fields[id];
             return c ?? thisForm.getControl(id);
         }
@@ -553,7 +557,10 @@ namespace torrelio
         {
             guard(() =>
             {
-                setChangeFlg(true);
+                if (id != def.key)
+                {
+                    setChangeFlg(true);
+                }
                 setCodeName(getField(id) as BaseTextBox);
                 runEvents(id, "change", new string[] { id });
             });
@@ -734,9 +741,14 @@ namespace torrelio
                 {
                     return;
                 }
-                if (tb.ReadOnly && getField(tb.SearchId) != null)
+                // 名称項目など、検索IDと異なる項目の値は検索IDの項目に入れる
+                if (tb.Name != tb.SearchId && getField(tb.SearchId) != null)
                 {
                     target = tb.SearchId;
+                }
+                if (!getField(target).Enabled)
+                {
+                    return;
                 }
                 value = showSearch(frm, tb.SearchId);
             }
@@ -752,7 +764,15 @@ namespace torrelio
             if (value != null)
             {
                 setFieldString(target, value);
-                onFieldChanged(target);
+                if (target == def.key)
+                {
+                    // 画面のキーを選んだ時はその伝票を呼び出す
+                    search();
+                }
+                else
+                {
+                    onFieldChanged(target);
+                }
                 focusField(target);
             }
         }

@@ -23,6 +23,8 @@ namespace torrelio
 
         /// <summary>現在のモード</summary>
         protected string mode = MODE_NEW;
+        /// <summary>画面設計で読取専用の項目（モードで入力可にしない）</summary>
+        private Hashtable designReadOnly;
 
         /// <summary>
         /// コンストラクタ
@@ -59,9 +61,20 @@ namespace torrelio
             setSessionLocalString("proc_mode", newMode);
             setFieldString("mode_disp", newMode == MODE_NEW ? "新規" : newMode == MODE_UPDATE ? "修正" : "参照");
             bool editable = newMode != MODE_REF;
+            if (designReadOnly == null)
+            {
+                designReadOnly = new Hashtable();
+                foreach (Control c in getFields())
+                {
+                    if (c is BaseTextBox && ((BaseTextBox)c).ReadOnly)
+                    {
+                        designReadOnly[c.Name] = true;
+                    }
+                }
+            }
             foreach (Control c in getFields())
             {
-                if (c is BaseTextBox && ((BaseTextBox)c).LockReadOnlyMode)
+                if (c is BaseTextBox && ((BaseTextBox)c).LockReadOnlyMode && !designReadOnly.ContainsKey(c.Name))
                 {
                     ((BaseTextBox)c).ReadOnly = !editable;
                 }
