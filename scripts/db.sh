@@ -29,7 +29,9 @@ elif [ -n "${1:-}" ]; then
   echo "usage: bash scripts/db.sh [--reset]" >&2; exit 2
 fi
 
-if [ -f "$PGDATA/PG_VERSION" ] && [ -f "$PGDATA/torrelio.loaded" ]; then
+# The marker holds a checksum of db/*.sql: a cluster loaded from other files is made anew.
+SUM=$(cat "$ROOT"/db/*.sql | sha1sum | cut -d' ' -f1)
+if [ -f "$PGDATA/PG_VERSION" ] && [ "$(cat "$PGDATA/torrelio.loaded" 2>/dev/null)" = "$SUM" ]; then
   if running; then echo "db.sh: running on 127.0.0.1:$PORT"; exit 0; fi
   start; echo "db.sh: started on 127.0.0.1:$PORT"; exit 0
 fi
@@ -57,6 +59,6 @@ for f in $(cd "$ROOT/db" 2>/dev/null && printf '%s\n' *.sql | LC_ALL=C sort); do
   echo "db.sh: loading db/$f"
   psql_ -d "$DB" -f "$ROOT/db/$f"   # psql runs as the caller (root), so the clone need not be readable by postgres
 done
-touch "$PGDATA/torrelio.loaded"
+echo "$SUM" > "$PGDATA/torrelio.loaded"
 trap - ERR
 echo "db.sh: created and started on 127.0.0.1:$PORT"
