@@ -17,13 +17,6 @@ namespace torrelio.Tests
             Db.sales("U01", "C01", 5000);
         }
 
-        private static Hashtable init(string key, string value)
-        {
-            Hashtable ht = new Hashtable();
-            ht[key] = value;
-            return ht;
-        }
-
         [Fact]
         public void CustomerCodeFillsTheName()
         {
@@ -71,7 +64,7 @@ namespace torrelio.Tests
                 Assert.True(s.control("tok_cd").Enabled);
                 Assert.False(s.control("pnl_otherList").Visible);
             }
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("uri_no", "U01")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("uri_no", "U01")))
             {
                 Assert.Equal("C01", s.get("tok_cd"));
                 Assert.False(s.control("tok_cd").Enabled);
@@ -168,7 +161,7 @@ namespace torrelio.Tests
                 Assert.Equal("0", s.get("keshi_gaku"));
                 Assert.True(s.control("btnSF10").Enabled);
             }
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "3")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 Assert.Equal("1200", s.get("total_gaku"));
                 Assert.Equal("3800", s.get("urikake_zan"));
@@ -182,7 +175,7 @@ namespace torrelio.Tests
             Db.exec("insert into t_tok_sime values ('C01', '20261130')");
             Db.payment(3, "C01", 1200, ymd: "20261120");
             Db.payment(4, "C01", 1200, ymd: "20261205", autoFlg: "1");
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "3")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 Assert.Equal(new[] { "BASV0230_01" }, s.messages.ToArray());
                 Assert.True(s.control("btnF10").Enabled);
@@ -201,7 +194,7 @@ namespace torrelio.Tests
                 Assert.False(s.control("btnSF10").Enabled);
             }
             Db.exec("insert into m_auth values ('T01', 'UK.LK_MUST')");
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "3")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 Assert.Equal(new[] { "BASV0230_03" }, s.messages.ToArray());
                 Assert.False(s.control("btnF10").Enabled);
@@ -212,7 +205,7 @@ namespace torrelio.Tests
         public void ChangePaymentKeepsOneSetOfRows()
         {
             Db.payment(3, "C01", 1200, uriNo: "U01");
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "3")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 s.type("nyukin_gaku", "1500");
                 s.press("btnF10");
@@ -227,7 +220,7 @@ namespace torrelio.Tests
         public void DeletePaymentAfterConfirmation()
         {
             Db.payment(3, "C01", 1200, uriNo: "U01");
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "3")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 s.answers["HMSVCOMN_06"] = DialogResult.No;
                 s.key(Keys.Shift | Keys.F10);
@@ -244,7 +237,7 @@ namespace torrelio.Tests
         {
             Db.payment(1, "C01", 1000, uriNo: "U01");
             Db.payment(2, "C01", 700, uriNo: "U01");
-            using (ScreenDriver s = new ScreenDriver("BASV0230", init("nyukin_no", "2")))
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "2")))
             {
                 s.type("biko", "memo");
                 s.answers["HMSVCOMN_02"] = DialogResult.No;

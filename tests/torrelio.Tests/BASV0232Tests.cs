@@ -20,13 +20,6 @@ namespace torrelio.Tests
             Db.sales("J01", "C01", 800, "20261112", uriFlg: "0", seikyuFlg: "0");
         }
 
-        private static Hashtable init(string key, string value)
-        {
-            Hashtable ht = new Hashtable();
-            ht[key] = value;
-            return ht;
-        }
-
         [Fact]
         public void KindRowsMakeTheAmountAndTotal()
         {
@@ -240,7 +233,7 @@ namespace torrelio.Tests
                 s.click("grdList_keshi", 1, "select_flg");
                 s.press("btnF10");
             }
-            using (ScreenDriver s = new ScreenDriver("BASV0232", init("nyukin_no", "1")))
+            using (ScreenDriver s = new ScreenDriver("BASV0232", ScreenDriver.init("nyukin_no", "1")))
             {
                 Assert.Equal("修正", s.get("mode_disp"));
                 Assert.Equal("3500", s.cell("grdList_kbn", 0, "nyukin_gaku"));
@@ -254,7 +247,7 @@ namespace torrelio.Tests
             }
             Assert.Equal("1 1", Db.scalar("select (select count(*) from t_nyukin_kbn) || ' ' || (select count(*) from t_nyukin_keshi)"));
             Assert.Equal("U01:3000", Db.scalar("select string_agg(uri_no || ':' || keshi_gaku, ' ') from t_nyukin_keshi"));
-            using (ScreenDriver s = new ScreenDriver("BASV0232", init("nyukin_no", "1")))
+            using (ScreenDriver s = new ScreenDriver("BASV0232", ScreenDriver.init("nyukin_no", "1")))
             {
                 s.press("btnSF10");
                 s.type("tok_cd", "C01");

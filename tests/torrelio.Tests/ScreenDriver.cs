@@ -121,6 +121,14 @@ namespace torrelio.Tests
 
         public BaseSimpleLogic logic { get { return form.logic; } }
 
+        /// <summary>initValues with one value, as a calling screen passes them.</summary>
+        public static Hashtable init(string key, string value)
+        {
+            Hashtable ht = new Hashtable();
+            ht[key] = value;
+            return ht;
+        }
+
         public string get(string id)
         {
             return logic.getFieldString(id);
