@@ -1,13 +1,25 @@
--- 入金処理（BASV0230）の登録ストアド。p_mode: 1 新規、2 修正、4 削除。入金No. を返します。
--- 修正では区分行・消込行を更新前の行（old_flg '1'）として残し、画面の deleteOriginal が削除します。
-create function basv0230_proc(p_mode varchar, p_nyukin_no integer, p_nyukin_ymd varchar, p_tok_cd varchar,
-  p_uri_no varchar, p_nyukin_kbn varchar, p_nyukin_gaku bigint, p_tesuryo bigint, p_cyosei_gaku bigint,
-  p_furikikan varchar, p_tegata_ymd varchar, p_tegata_no varchar, p_nyukin_term_id varchar,
-  p_keshi_seikyu_ymd varchar, p_tan_cd varchar, p_biko varchar) returns integer
+-- 売上の請求の数字（p_w_nyukin_no の入金を除いた入金済額で）：入金処理・入金登録の getUriDen
+create function uri_den(p_uri_no varchar, p_w_nyukin_no integer) returns table (tok_cd varchar,
+  tok_nm varchar, mtok_eig_cd varchar, keiyaku_gaku bigint, jucyu_gaku bigint, uri_gaku bigint,
+  kon_uri_gaku bigint, jucyu_zan bigint, seikyu_gaku bigint, keshi_gaku bigint, keshi_gaku_tsudo bigint,
+  maeuke_gaku bigint, seikyu_zan bigint, urikakekin bigint, maeukekin bigint)
+language sql stable as $$
+  select u.tok_cd, t.tok_nm, t.eig_cd, u.keiyaku_gaku, u.jucyu_gaku, u.uri_gaku, u.kon_uri_gaku,
+    u.jucyu_gaku - u.uri_gaku, u.seikyu_gaku, k.keshi, k.keshi, greatest(k.keshi - u.uri_gaku, 0),
+    u.seikyu_gaku - k.keshi, greatest(u.uri_gaku - k.keshi, 0), greatest(k.keshi - u.uri_gaku, 0)
+  from t_uri u
+    join m_tok t on t.tok_cd = u.tok_cd
+    cross join lateral (select coalesce(sum(v.keshi_gaku), 0)::bigint as keshi from v_uri_keshi v
+      where v.uri_no = u.uri_no and v.nyukin_no is distinct from p_w_nyukin_no) k
+  where u.uri_no = p_uri_no
+$$;
+
+-- 入金ストアドの共通の始め。p_mode 4 は入金を削除し、1 は次の番号で入金を作り、
+-- 2 は今の区分行・消込行を更新前の行（old_flg '1'）にします。対象の入金No. を返します。
+create function nyukin_begin(p_mode varchar, p_nyukin_no integer, p_nyukin_ymd varchar) returns integer
 language plpgsql as $$
 declare
   v_no integer := p_nyukin_no;
-  v_total bigint := coalesce(p_nyukin_gaku, 0) + coalesce(p_tesuryo, 0) + coalesce(p_cyosei_gaku, 0);
 begin
   if p_mode = '4' then
     delete from t_nyukin_kbn where nyukin_no = v_no;
@@ -22,6 +34,24 @@ begin
   else
     update t_nyukin_kbn set old_flg = '1' where nyukin_no = v_no;
     update t_nyukin_keshi set old_flg = '1' where nyukin_no = v_no;
+  end if;
+  return v_no;
+end $$;
+
+-- 入金処理（BASV0230）の登録ストアド。p_mode: 1 新規、2 修正、4 削除。入金No. を返します。
+-- 修正では区分行・消込行を更新前の行（old_flg '1'）として残し、画面の deleteOriginal が削除します。
+create function basv0230_proc(p_mode varchar, p_nyukin_no integer, p_nyukin_ymd varchar, p_tok_cd varchar,
+  p_uri_no varchar, p_nyukin_kbn varchar, p_nyukin_gaku bigint, p_tesuryo bigint, p_cyosei_gaku bigint,
+  p_furikikan varchar, p_tegata_ymd varchar, p_tegata_no varchar, p_nyukin_term_id varchar,
+  p_keshi_seikyu_ymd varchar, p_tan_cd varchar, p_biko varchar) returns integer
+language plpgsql as $$
+declare
+  v_no integer;
+  v_total bigint := coalesce(p_nyukin_gaku, 0) + coalesce(p_tesuryo, 0) + coalesce(p_cyosei_gaku, 0);
+begin
+  v_no := nyukin_begin(p_mode, p_nyukin_no, p_nyukin_ymd);
+  if p_mode = '4' then
+    return v_no;
   end if;
   update t_nyukin set nyukin_ymd = p_nyukin_ymd, tok_cd = p_tok_cd, uri_no = nullif(p_uri_no, ''),
     tan_cd = p_tan_cd, furikikan = p_furikikan, nyukin_term_id = p_nyukin_term_id, tegata_ymd = p_tegata_ymd,
@@ -48,26 +78,16 @@ create function basv0232_proc(p_mode varchar, p_sid varchar, p_nyukin_no integer
   returns integer
 language plpgsql as $$
 declare
-  v_no integer := p_nyukin_no;
+  v_no integer;
   v_gaku bigint;
   v_total bigint;
 begin
+  v_no := nyukin_begin(p_mode, p_nyukin_no, p_nyukin_ymd);
   if p_mode = '4' then
-    delete from t_nyukin_kbn where nyukin_no = v_no;
-    delete from t_nyukin_keshi where nyukin_no = v_no;
-    delete from t_nyukin where nyukin_no = v_no;
     return v_no;
   end if;
   select coalesce(sum(nyukin_gaku), 0) into v_gaku from w_nyukin_kbn where sid = p_sid;
   v_total := v_gaku + coalesce(p_tesuryo, 0) + coalesce(p_cyosei_gaku, 0);
-  if p_mode = '1' then
-    lock table t_nyukin in exclusive mode;
-    select coalesce(max(nyukin_no), 0) + 1 into v_no from t_nyukin;
-    insert into t_nyukin (nyukin_no, nyukin_ymd) values (v_no, p_nyukin_ymd);
-  else
-    update t_nyukin_kbn set old_flg = '1' where nyukin_no = v_no;
-    update t_nyukin_keshi set old_flg = '1' where nyukin_no = v_no;
-  end if;
   update t_nyukin set nyukin_ymd = p_nyukin_ymd, input_ymd = p_input_ymd, tok_cd = p_tok_cd,
     uri_no = nullif(p_uri_no, ''), eig_cd = p_eig_cd, tan_cd = p_tan_cd, furikikan = p_furikikan,
     nyukin_term_id = p_nyukin_term_id, tegata_ymd = p_tegata_ymd, tegata_no = p_tegata_no,
