@@ -57,27 +57,24 @@ namespace torrelio
 
         private BaseButton footerButton(string name, string text, int x, EventHandler click)
         {
-            BaseButton btn = new BaseButton();
-            btn.Name = name;
-            btn.Text = text;
-            btn.Location = new Point(x, 3);
-            btn.Size = new Size(100, 30);
-            btn.TabStop = false;
-            btn.Click += guard(click);
-            pnlfooter.Controls.Add(btn);
-            return btn;
+            return button(pnlfooter, name, text, new Point(x, 3), new Size(100, 30), click);
         }
 
         private BaseButton modeButton(string name, string text, int x, EventHandler click)
         {
+            return button(this, name, text, new Point(x, 5), new Size(60, 25), click);
+        }
+
+        private BaseButton button(Control parent, string name, string text, Point location, Size size, EventHandler click)
+        {
             BaseButton btn = new BaseButton();
             btn.Name = name;
             btn.Text = text;
-            btn.Location = new Point(x, 5);
-            btn.Size = new Size(60, 25);
+            btn.Location = location;
+            btn.Size = size;
             btn.TabStop = false;
             btn.Click += guard(click);
-            Controls.Add(btn);
+            parent.Controls.Add(btn);
             return btn;
         }
 

@@ -267,7 +267,6 @@ namespace torrelio
             setMode(loadMode);
             foreach (DataColumn c in dt.Columns)
             {
-                sessionLocal[c.ColumnName] = dt.Rows[0][c];
                 setFieldString(c.ColumnName, (string)dt.Rows[0][c]);
             }
             setFieldString(def.key, keyValue);
@@ -360,15 +359,8 @@ namespace torrelio
                 }
                 string scriptId = useStoredProc() ? "proc"
                     : procMode == MODE_NEW ? "insert" : procMode == MODE_DELETE ? "delete" : "update";
-                DataTable dt = DbUtil.select(getScript(scriptId), getParamValue, tx);
+                DbUtil.execute(getScript(scriptId), getParamValue, tx);
                 tx.Commit();
-                if (dt.Rows.Count > 0)
-                {
-                    foreach (DataColumn c in dt.Columns)
-                    {
-                        sessionLocal[c.ColumnName] = dt.Rows[0][c];
-                    }
-                }
             }
         }
 
