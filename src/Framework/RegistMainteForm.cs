@@ -37,7 +37,7 @@ namespace torrelio
             btnF10 = footerButton("btnF10", "F10:登録", 430, (s, e) => logic().registEvent());
             btnSF10 = footerButton("btnSF10", "SF10:削除", 555, (s, e) => logic().deleteEvent());
             btnF12 = footerButton("btnF12", "F12:終了", 781, (s, e) => logic().closeEvent());
-            btnCreate = modeButton("btnCreate", "新規", 60, (s, e) => logic().modeNewEvent());
+            btnCreate = modeButton("btnCreate", "新規", 60, (s, e) => logic().clearEvent());
             btnUpdate = modeButton("btnUpdate", "修正", 122, (s, e) => logic().modeUpdateEvent());
             btnCopy = modeButton("btnCopy", "複写", 184, (s, e) => logic().modeCopyEvent());
             mode_disp = new BaseLabel();

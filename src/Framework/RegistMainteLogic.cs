@@ -152,17 +152,6 @@ namespace torrelio
         #region "ボタン"
 
         /// <summary>
-        /// 新規ボタン
-        /// </summary>
-        public void modeNewEvent()
-        {
-            if (confirmLost())
-            {
-                newEntry(MODE_NEW);
-            }
-        }
-
-        /// <summary>
         /// 修正ボタン（キーを入力して呼び出す状態にする）
         /// </summary>
         public void modeUpdateEvent()
@@ -207,7 +196,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// F9 クリア
+        /// F9 クリア、新規ボタン
         /// </summary>
         public void clearEvent()
         {
@@ -224,7 +213,6 @@ namespace torrelio
         {
             if (confirmLost())
             {
-                setChangeFlg(false);
                 thisForm.Close();
             }
         }
