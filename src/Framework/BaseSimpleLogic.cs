@@ -567,7 +567,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 一覧のセルが入力で変わった時、またはセルの検索ボタンの処理
+        /// 一覧のセルが変わった時、またはセルの検索ボタンの処理
         /// </summary>
         private void onCellChanged(BaseGrid grd, int rowNo, string colId, string on)
         {
@@ -717,8 +717,6 @@ namespace torrelio
                     if (ymd != null)
                     {
                         grd.CurrentCell.Value = ymd;
-                        grd.setEventRowNo(rowNo);
-                        onCellChanged(grd, rowNo, colId, "change");
                     }
                 }
                 else
@@ -820,7 +818,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 子画面をモーダルで表示します。
+        /// 子画面をモーダルで表示し、閉じたら破棄します（選ばれた値は破棄後も読めます）。
         /// </summary>
         public DialogResult showModal(Form frm)
         {
@@ -828,7 +826,10 @@ namespace torrelio
             {
                 frm.Shown += (s, e) => modalShown(frm);
             }
-            return frm.ShowDialog(thisForm);
+            using (frm)
+            {
+                return frm.ShowDialog(thisForm);
+            }
         }
 
         #endregion

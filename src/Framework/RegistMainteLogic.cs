@@ -74,7 +74,9 @@ namespace torrelio
             }
             foreach (Control c in getFields())
             {
-                if (c is BaseTextBox && ((BaseTextBox)c).LockReadOnlyMode && !designReadOnly.ContainsKey(c.Name))
+                // 割り込み（warikomi）の項目は参照でも使える（発行する帳票の種別）
+                if (c is BaseTextBox && ((BaseTextBox)c).LockReadOnlyMode && !designReadOnly.ContainsKey(c.Name)
+                    && ((BaseTextBox)c).GroupId != "warikomi")
                 {
                     ((BaseTextBox)c).ReadOnly = !editable;
                 }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace torrelio.Tests
 {
-    /// <summary>Issue 3: BASV0230 入金処理, each job through the screen as the program opens it.</summary>
+    /// <summary>BASV0230 入金処理, each job through the screen as the program opens it.</summary>
     public class BASV0230Tests
     {
         public BASV0230Tests()
@@ -115,7 +115,7 @@ namespace torrelio.Tests
         public void ClosedPeriodRuleOnSave()
         {
             Db.setting("uk-lock", "1");
-            Db.exec("insert into t_tok_sime values ('C01', '{0}')", DateTime.Today.ToString("yyyyMMdd"));
+            Db.exec("insert into t_tok_sime values (@p0, @p1)", "C01", DateTime.Today.ToString("yyyyMMdd"));
             using (ScreenDriver s = new ScreenDriver("BASV0230"))
             {
                 s.type("tok_cd", "C01");
@@ -128,7 +128,7 @@ namespace torrelio.Tests
                 s.press("btnF10");
                 Assert.Equal("1", Db.scalar("select nyukin_no::text from t_nyukin"));
             }
-            Db.exec("insert into m_auth values ('T01', 'UK.LK_MUST')");
+            Db.exec("insert into m_auth values (@p0, @p1)", "T01", "UK.LK_MUST");
             using (ScreenDriver s = new ScreenDriver("BASV0230"))
             {
                 s.type("tok_cd", "C01");
@@ -172,7 +172,7 @@ namespace torrelio.Tests
         public void BilledOrAutomaticPaymentsAreLocked()
         {
             Db.setting("uk-lock", "1");
-            Db.exec("insert into t_tok_sime values ('C01', '20261130')");
+            Db.exec("insert into t_tok_sime values (@p0, @p1)", "C01", "20261130");
             Db.payment(3, "C01", 1200, ymd: "20261120");
             Db.payment(4, "C01", 1200, ymd: "20261205", autoFlg: "1");
             using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
@@ -193,7 +193,7 @@ namespace torrelio.Tests
                 Assert.True(s.control("btnF10").Enabled);
                 Assert.False(s.control("btnSF10").Enabled);
             }
-            Db.exec("insert into m_auth values ('T01', 'UK.LK_MUST')");
+            Db.exec("insert into m_auth values (@p0, @p1)", "T01", "UK.LK_MUST");
             using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
                 Assert.Equal(new[] { "BASV0230_03" }, s.messages.ToArray());

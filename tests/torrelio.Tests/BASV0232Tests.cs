@@ -6,7 +6,7 @@ using Xunit;
 
 namespace torrelio.Tests
 {
-    /// <summary>Issue 4: BASV0232 入金登録, each job through the screen as the program opens it.</summary>
+    /// <summary>BASV0232 入金登録, each job through the screen as the program opens it.</summary>
     public class BASV0232Tests
     {
         public BASV0232Tests()
@@ -56,7 +56,7 @@ namespace torrelio.Tests
         public void CopyRowAndEnterOrder()
         {
             Db.setting("ckbn-v0232", "1");
-            Db.exec("update m_code set name = 'nyukin_gaku,biko' where kbn = '90'");
+            Db.exec("update m_code set name = @p0 where kbn = '90'", "nyukin_gaku,biko");
             using (ScreenDriver s = new ScreenDriver("BASV0232"))
             {
                 Assert.True(s.control("btnSF07").Visible);
@@ -64,6 +64,7 @@ namespace torrelio.Tests
                 s.key(Keys.Shift | Keys.F7);
                 BaseGrid g = s.grid("grdList_kbn");
                 Assert.Equal(5, g.Rows.Count);
+                Assert.Equal("1400", s.get("nyukin_gaku"));
                 Assert.Equal("振込", s.cell("grdList_kbn", 2, "kbn_nm"));
                 Assert.Equal("0", s.cell("grdList_kbn", 2, "rec_flg"));
                 Assert.Equal("1", s.cell("grdList_kbn", 2, "chg_flg"));
@@ -165,7 +166,6 @@ namespace torrelio.Tests
                 Assert.Equal("1000", s.get("keshi_gaku_tsudo"));
                 Assert.Equal("2000", s.get("seikyu_zan_tsudo"));
                 Assert.Equal("3000 1000 2500 500 0", s.get("uri_gaku") + " " + s.get("keshi_gaku_tsudo") + " " + s.get("total_gaku") + " " + s.get("maeukekin") + " " + s.get("urikakekin"));
-                Assert.Equal("0", s.get("urikakekin"));
                 Assert.Equal("1", s.cell("grdList_den", 0, "nyukin_no"));
                 s.editCell("grdList_kbn", 0, "nyukin_gaku", "1500");
                 Assert.Equal("500", s.get("urikakekin"));

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace torrelio.Tests
 {
-    /// <summary>Issue 6: printing a payment from BASV0230 (F2 発行).</summary>
+    /// <summary>Printing a payment from BASV0230 (F2 発行).</summary>
     public class ReportTests : IDisposable
     {
         private readonly string outDir = ConfigUtil.getAppConfig("outputPath");
@@ -19,8 +19,8 @@ namespace torrelio.Tests
             Db.reset();
             Db.exec("delete from m_code where kbn = '72' and code in ('8', '9')");
             Db.customer("C01", "東京商事");
-            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, nyukin_gaku, tesuryo, cyosei_gaku, total_gaku) values (51, '20261201', 'C01', 30000, 440, 60, 30500)");
-            Db.exec("insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku, old_flg) values (51, 1, '2', 20000, '0'), (51, 2, '1', 10000, '0'), (51, 1, '3', 99999, '1')");
+            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, nyukin_gaku, tesuryo, cyosei_gaku, total_gaku) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", 51, "20261201", "C01", 30000, 440, 60, 30500);
+            Db.exec("insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku, old_flg) values (51, 1, '2', @p0, '0'), (51, 2, '1', @p1, '0'), (51, 1, '3', @p2, '1')", 20000, 10000, 99999);
             CodeUtil.clearAll();
             if (Directory.Exists(outDir))
             {
@@ -83,6 +83,26 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void F2PrintsAPaymentShownForReference()
+        {
+            Db.sales("U01", "C01", 3000);
+            Db.payment(1, "C01", 1000, uriNo: "U01");
+            Db.payment(2, "C01", 700, uriNo: "U01");
+            using (ScreenDriver s = open("2"))
+            {
+                s.selectRow("grdList_den", 0);
+                Assert.Equal("参照", s.get("mode_disp"));
+                s.onModal = f => pick(f, "1");
+                s.key(Keys.F2);
+                Assert.Contains("HMSVCOMN_11", s.messages);
+            }
+            using (XLWorkbook wb = new XLWorkbook(slipFile))
+            {
+                Assert.Equal("1", wb.Worksheet(1).Cell(2, 1).GetString());
+            }
+        }
+
+        [Fact]
         public void AKindOfTwoReportsProducesBothAndAFailureStopsTheNext()
         {
             int previewRows = -1;
@@ -100,8 +120,8 @@ namespace torrelio.Tests
 
             // BASR0231 finds no kind rows for payment 52, so BASR0230 after it is not produced
             File.Delete(slipFile);
-            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, total_gaku) values (52, '20261202', 'C01', 100)");
-            Db.exec("insert into m_code (kbn, code, name, koumoku1, koumoku2, sort_no) values ('72', '8', '明細・伝票', 'BASR0231', 'BASR0230', 8)");
+            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, total_gaku) values (@p0, @p1, @p2, @p3)", 52, "20261202", "C01", 100);
+            Db.exec("insert into m_code (kbn, code, name, koumoku1, koumoku2, sort_no) values ('72', '8', @p0, @p1, @p2, 8)", "明細・伝票", "BASR0231", "BASR0230");
             CodeUtil.clearAll();
             string other = null;
             using (ScreenDriver s = open("52"))
@@ -169,7 +189,7 @@ namespace torrelio.Tests
             Assert.False(Directory.Exists(outDir) && Directory.GetFiles(outDir).Length > 0);
 
             other = null;
-            Db.exec("insert into m_code (kbn, code, name, koumoku1, koumoku10, sort_no) values ('72', '9', '入金明細（印刷設定）', 'BASR0231', '1', 9)");
+            Db.exec("insert into m_code (kbn, code, name, koumoku1, koumoku10, sort_no) values ('72', '9', @p0, @p1, @p2, 9)", "入金明細（印刷設定）", "BASR0231", "1");
             CodeUtil.clearAll();
             using (ScreenDriver s = open("51"))
             {

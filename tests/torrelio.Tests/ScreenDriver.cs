@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using torrelio;
 
@@ -12,15 +13,21 @@ namespace torrelio.Tests
     /// </summary>
     public static class Db
     {
+        /// <summary>Runs SQL whose @p0, @p1, ... are the args, passed as parameters.</summary>
         public static void exec(string sql, params object[] args)
         {
-            DbUtil.execute(string.Format(sql, args), null);
+            DbUtil.execute(sql, arg(args));
         }
 
         public static string scalar(string sql, params object[] args)
         {
-            DataTable dt = DbUtil.select(string.Format(sql, args), null);
+            DataTable dt = DbUtil.select(sql, arg(args));
             return dt.Rows.Count == 0 ? null : (string)dt.Rows[0][0];
+        }
+
+        private static Func<string, string> arg(object[] args)
+        {
+            return name => Convert.ToString(args[int.Parse(name.Substring(1))], CultureInfo.InvariantCulture);
         }
 
         /// <summary>Empties customers, sales and payments, turns every kind-99 setting off.</summary>
@@ -34,25 +41,24 @@ namespace torrelio.Tests
 
         public static void setting(string code, string value, string koumoku2 = "")
         {
-            exec("update m_code set name = '{1}', koumoku2 = '{2}' where kbn = '99' and code = '{0}'", code, value, koumoku2);
+            exec("update m_code set name = @p1, koumoku2 = coalesce(@p2, '') where kbn = '99' and code = @p0", code, value, koumoku2);
             CodeUtil.clearAll();
         }
 
         public static void customer(string tokCd, string tokNm, string eigCd = "01", string sirCd = null)
         {
-            exec("insert into m_tok values ('{0}', '{1}', '{2}', {3}, {4})", tokCd, tokNm, eigCd,
-                sirCd == null ? "null" : "'" + sirCd + "'", sirCd == null ? "null" : "'仕入 " + sirCd + "'");
+            exec("insert into m_tok values (@p0, @p1, @p2, @p3, @p4)", tokCd, tokNm, eigCd, sirCd, sirCd == null ? null : "仕入 " + sirCd);
         }
 
         /// <summary>A saved payment of one kind row, allocated to uriNo when given.</summary>
         public static void payment(int no, string tokCd, long gaku, string ymd = "20261201", string uriNo = null, string autoFlg = "0")
         {
-            exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, uri_no, tan_cd, nyukin_gaku, total_gaku, auto_flg) values ({0}, '{1}', '{2}', {3}, 'T01', {4}, {4}, '{5}')",
-                no, ymd, tokCd, uriNo == null ? "null" : "'" + uriNo + "'", gaku, autoFlg);
-            exec("insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku) values ({0}, 1, '1', {1})", no, gaku);
+            exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, uri_no, tan_cd, nyukin_gaku, total_gaku, auto_flg) values (@p0, @p1, @p2, @p3, 'T01', @p4, @p4, @p5)",
+                no, ymd, tokCd, uriNo, gaku, autoFlg);
+            exec("insert into t_nyukin_kbn (nyukin_no, row_no, kbn, nyukin_gaku) values (@p0, 1, '1', @p1)", no, gaku);
             if (uriNo != null)
             {
-                exec("insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku) values ({0}, '{1}', {2})", no, uriNo, gaku);
+                exec("insert into t_nyukin_keshi (nyukin_no, uri_no, keshi_gaku) values (@p0, @p1, @p2)", no, uriNo, gaku);
             }
         }
 
@@ -60,7 +66,7 @@ namespace torrelio.Tests
         public static void sales(string uriNo, string tokCd, long uriGaku, string uriYmd = "20261101", string uriFlg = "1", string seikyuFlg = "1")
         {
             exec("insert into t_uri (uri_no, tok_cd, uri_ymd, uri_kbn, keiyaku_gaku, jucyu_gaku, uri_gaku, kon_uri_gaku, seikyu_gaku, uri_flg, seikyu_flg, seikyu_ymd) " +
-                "values ('{0}', '{1}', '{2}', '売上', {3}, {3}, {4}, {4}, {4}, '{5}', '{6}', '{2}')",
+                "values (@p0, @p1, @p2, '売上', @p3, @p3, @p4, @p4, @p4, @p5, @p6, @p2)",
                 uriNo, tokCd, uriYmd, uriGaku, uriFlg == "1" ? uriGaku : 0, uriFlg, seikyuFlg);
         }
     }

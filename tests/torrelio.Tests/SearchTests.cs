@@ -5,7 +5,7 @@ using Xunit;
 
 namespace torrelio.Tests
 {
-    /// <summary>Issue 5: search screens, code lists, calendar and the customer entry screen.</summary>
+    /// <summary>Search screens, code lists, calendar and the customer entry screen.</summary>
     public class SearchTests
     {
         /// <summary>Rows listed by the last search screen shown.</summary>
@@ -38,7 +38,7 @@ namespace torrelio.Tests
         [Fact]
         public void PaymentFoundByCustomerLoadsIntoBASV0230()
         {
-            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, total_gaku) values (1, '20261201', 'C001', 1000), (2, '20261202', 'C002', 2500)");
+            Db.exec("insert into t_nyukin (nyukin_no, nyukin_ymd, tok_cd, total_gaku) values (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7)", 1, "20261201", "C001", 1000, 2, "20261202", "C002", 2500);
             using (ScreenDriver s = new ScreenDriver("BASV0230"))
             {
                 s.onModal = f =>
@@ -157,8 +157,10 @@ namespace torrelio.Tests
             {
                 s.type("tok_cd", "C001");
                 string loaded = null;
+                Form child = null;
                 s.onModal = f =>
                 {
+                    child = f;
                     BaseTextBox tokNm = (BaseTextBox)f.Controls.Find("tok_nm", true)[0];
                     loaded = tokNm.Value;
                     tokNm.Text = "東京商事新社";
@@ -168,6 +170,7 @@ namespace torrelio.Tests
                 };
                 s.press("btnTokLink");
                 Assert.Equal("東京商事", loaded);
+                Assert.True(child.IsDisposed);
                 Assert.Equal("東京商事新社", Db.scalar("select tok_nm from m_tok where tok_cd = 'C001'"));
                 s.type("tok_cd", "");
                 s.type("tok_cd", "C001");
