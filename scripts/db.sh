@@ -19,10 +19,6 @@ psql_() { PGCLIENTENCODING=UTF8 "$PGBIN/psql" -X -q -h 127.0.0.1 -p "$PORT" -U p
 running() { [ -f "$PGDATA/PG_VERSION" ] && as_pg "$PGBIN/pg_ctl" -D "$PGDATA" status >/dev/null 2>&1; }
 answers() { "$PGBIN/pg_isready" -q -h 127.0.0.1 -p "$PORT"; }
 start() {
-  # A server of this cluster that is alive but does not answer here (started in another network
-  # namespace, say) is stopped first; a lock left by a process that is gone is removed.
-  if running; then as_pg "$PGBIN/pg_ctl" -D "$PGDATA" -m fast -w -t 30 stop >/dev/null || true; fi
-  running || rm -f "$PGDATA/postmaster.pid" "$PGDATA/.s.PGSQL.$PORT" "$PGDATA/.s.PGSQL.$PORT.lock"
   as_pg "$PGBIN/pg_ctl" -D "$PGDATA" -l "$PGDATA/server.log" -w -t 60 start >/dev/null \
     || { echo "db.sh: server did not start; log:" >&2; tail -n 30 "$PGDATA/server.log" >&2 || true; exit 1; }
 }
@@ -38,6 +34,10 @@ fi
 SUM=$(cat "$ROOT"/db/*.sql | sha1sum | cut -d' ' -f1)
 if [ -f "$PGDATA/PG_VERSION" ] && [ "$(cat "$PGDATA/torrelio.loaded" 2>/dev/null)" = "$SUM" ]; then
   if running && answers; then echo "db.sh: running on 127.0.0.1:$PORT"; exit 0; fi
+  # A server of this cluster that is alive but does not answer here (started in another network
+  # namespace, say) is stopped first; a lock left by a process that is gone is removed.
+  if running; then as_pg "$PGBIN/pg_ctl" -D "$PGDATA" -m fast -w -t 30 stop >/dev/null || true; fi
+  running || rm -f "$PGDATA/postmaster.pid" "$PGDATA/.s.PGSQL.$PORT" "$PGDATA/.s.PGSQL.$PORT.lock"
   start; echo "db.sh: started on 127.0.0.1:$PORT"; exit 0
 fi
 
