@@ -278,7 +278,7 @@ namespace torrelio
                 copyFieldsBySession(new string[] { "tok_cd", "tok_nm", "jucyu_gaku",
                     "uri_gaku", "kon_uri_gaku", "jucyu_zan", "seikyu_gaku",
                     "maeuke_gaku", "keshi_gaku", "seikyu_zan", 
-                    "urikakekin", "maeukekin"}, true);
+                    "urikakekin", "maeukekin", "seikyu_flg"}, true);
                 // Recalculated after the copy because the balance depends on the copied invoice
                 // amounts.
                 checkFormEvent("calc_urikake_zan");

@@ -193,6 +193,13 @@ namespace torrelio.Tests
                 Assert.True(s.control("btnF10").Enabled);
                 Assert.False(s.control("btnSF10").Enabled);
             }
+            // A payment after the closing whose invoice has been billed since it was saved.
+            Db.sales("U05", "C01", 5000);
+            Db.payment(5, "C01", 1200, ymd: "20261205", uriNo: "U05");
+            using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "5")))
+            {
+                Assert.Equal(new[] { "BASV0230_01" }, s.messages.ToArray());
+            }
             Db.exec("insert into m_auth values (@p0, @p1)", "T01", "UK.LK_MUST");
             using (ScreenDriver s = new ScreenDriver("BASV0230", ScreenDriver.init("nyukin_no", "3")))
             {
