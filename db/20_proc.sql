@@ -1,3 +1,9 @@
+-- 入金が得意先の締め日以前（請求済）なら '1'：入金処理・入金登録の search と uri_den
+create function nyukin_sime_flg(p_nyukin_no integer) returns text language sql stable as $$
+  select case when exists (select 1 from t_nyukin n join t_tok_sime s on s.tok_cd = n.tok_cd
+    where n.nyukin_no = p_nyukin_no and n.nyukin_ymd <= s.sime_ymd) then '1' else '0' end
+$$;
+
 -- 売上の請求の数字と請求済フラグ（p_w_nyukin_no の入金を除いた入金済額で。請求済か、その入金が締め日以前なら '1'）：入金処理・入金登録の getUriDen
 create function uri_den(p_uri_no varchar, p_w_nyukin_no integer) returns table (tok_cd varchar,
   tok_nm varchar, mtok_eig_cd varchar, keiyaku_gaku bigint, jucyu_gaku bigint, uri_gaku bigint,
@@ -7,8 +13,7 @@ language sql stable as $$
   select u.tok_cd, t.tok_nm, t.eig_cd, u.keiyaku_gaku, u.jucyu_gaku, u.uri_gaku, u.kon_uri_gaku,
     u.jucyu_gaku - u.uri_gaku, u.seikyu_gaku, k.keshi, k.keshi, greatest(k.keshi - u.uri_gaku, 0),
     u.seikyu_gaku - k.keshi, greatest(u.uri_gaku - k.keshi, 0), greatest(k.keshi - u.uri_gaku, 0),
-    case when u.seikyu_flg = '1' or exists (select 1 from t_nyukin n join t_tok_sime s on s.tok_cd = n.tok_cd
-      where n.nyukin_no = p_w_nyukin_no and n.nyukin_ymd <= s.sime_ymd) then '1' else '0' end
+    case when u.seikyu_flg = '1' then '1' else nyukin_sime_flg(p_w_nyukin_no) end
   from t_uri u
     join m_tok t on t.tok_cd = u.tok_cd
     cross join lateral (select coalesce(sum(v.keshi_gaku), 0)::bigint as keshi from v_uri_keshi v
