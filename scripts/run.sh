@@ -7,8 +7,5 @@ cd "$(dirname "${BASH_SOURCE[0]}")/.."
 bash scripts/db.sh
 dotnet build src/torrelio.csproj -nologo -v q
 export MONO_IOMAP=all
-if [ -n "${DISPLAY:-}" ]; then
-  exec mono src/bin/Debug/net48/torrelio.exe "$@"
-else
-  exec xvfb-run -a mono src/bin/Debug/net48/torrelio.exe "$@"
-fi
+[ -n "${DISPLAY:-}" ] || source scripts/xvfb.sh
+mono src/bin/Debug/net48/torrelio.exe "$@"

@@ -5,11 +5,12 @@ set -euo pipefail
 cd "$(dirname "${BASH_SOURCE[0]}")/.."
 
 bash scripts/db.sh
+source scripts/xvfb.sh
 export MONO_IOMAP=all   # lets File.Open/ReadAllText take backslash paths (not File.Exists)
 
 log=$(mktemp)
 set +e
-xvfb-run -a dotnet test tests/torrelio.Tests "$@" 2>&1 | tee "$log"
+dotnet test tests/torrelio.Tests "$@" 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
 
