@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-
 using ControlUtil;
 
 namespace torrelio
@@ -206,7 +202,7 @@ namespace torrelio
             this.biko.Size = new System.Drawing.Size(485, 65);
             this.biko.StaticMode = false;
             this.biko.TabIndex = 190;
-            this.biko.TextKind = ((ControlUtil.TextKinds)(6));
+            this.biko.TextKind = ControlUtil.TextKinds.Zenkaku;
             this.biko.ToUpper = false;
             this.biko.Value = "";
             // 
@@ -313,7 +309,7 @@ namespace torrelio
             this.baseLabel5.Size = new System.Drawing.Size(55, 15);
             this.baseLabel5.TabIndex = 10357;
             this.baseLabel5.Text = "入金済";
-            this.baseLabel5.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel5.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel5.Value = "入金済";
             // 
             // pnl_kake
@@ -383,7 +379,7 @@ namespace torrelio
             this.kon_keshi_zan.TabIndex = 10449;
             this.kon_keshi_zan.TabStop = false;
             this.kon_keshi_zan.Text = "1,234";
-            this.kon_keshi_zan.TextKind = ((ControlUtil.TextKinds)(1));
+            this.kon_keshi_zan.TextKind = ControlUtil.TextKinds.Money;
             this.kon_keshi_zan.ToUpper = false;
             this.kon_keshi_zan.Value = "1234";
             this.kon_keshi_zan.Visible = false;
@@ -402,7 +398,7 @@ namespace torrelio
             this.baseLabel8.Size = new System.Drawing.Size(71, 15);
             this.baseLabel8.TabIndex = 10450;
             this.baseLabel8.Text = "消 込 残";
-            this.baseLabel8.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel8.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel8.Value = "消 込 残";
             this.baseLabel8.Visible = false;
             // 
@@ -479,7 +475,7 @@ namespace torrelio
             this.keshi_zan.TabIndex = 10388;
             this.keshi_zan.TabStop = false;
             this.keshi_zan.Text = "1,234";
-            this.keshi_zan.TextKind = ((ControlUtil.TextKinds)(1));
+            this.keshi_zan.TextKind = ControlUtil.TextKinds.Money;
             this.keshi_zan.ToUpper = false;
             this.keshi_zan.Value = "1234";
             // 
@@ -497,7 +493,7 @@ namespace torrelio
             this.baseLabel37.Size = new System.Drawing.Size(71, 15);
             this.baseLabel37.TabIndex = 10389;
             this.baseLabel37.Text = "未 消 込";
-            this.baseLabel37.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel37.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel37.Value = "未 消 込";
             // 
             // btnSelect
@@ -527,7 +523,7 @@ namespace torrelio
             this.lbl_listCount.TabIndex = 10386;
             this.lbl_listCount.Text = "0";
             this.lbl_listCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount.TextKind = ((ControlUtil.TextKinds)(0));
+            this.lbl_listCount.TextKind = ControlUtil.TextKinds.Normal;
             this.lbl_listCount.Value = "0";
             // 
             // baseLabel30
@@ -544,7 +540,7 @@ namespace torrelio
             this.baseLabel30.TabIndex = 10387;
             this.baseLabel30.Text = "件";
             this.baseLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel30.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel30.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel30.Value = "件";
             // 
             // grdList_keshi
@@ -664,7 +660,7 @@ namespace torrelio
             this.keshi_gaku.TabIndex = 10352;
             this.keshi_gaku.TabStop = false;
             this.keshi_gaku.Text = "1,234";
-            this.keshi_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.keshi_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.keshi_gaku.ToUpper = false;
             this.keshi_gaku.Value = "1234";
             // 
@@ -682,7 +678,7 @@ namespace torrelio
             this.baseLabel2.Size = new System.Drawing.Size(71, 15);
             this.baseLabel2.TabIndex = 10353;
             this.baseLabel2.Text = "消 込 額";
-            this.baseLabel2.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel2.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel2.Value = "消 込 額";
             // 
             // sashihiki
@@ -728,7 +724,7 @@ namespace torrelio
             this.sashihiki.TabIndex = 10354;
             this.sashihiki.TabStop = false;
             this.sashihiki.Text = "1,234";
-            this.sashihiki.TextKind = ((ControlUtil.TextKinds)(1));
+            this.sashihiki.TextKind = ControlUtil.TextKinds.Money;
             this.sashihiki.ToUpper = false;
             this.sashihiki.Value = "1234";
             // 
@@ -746,7 +742,7 @@ namespace torrelio
             this.baseLabel3.Size = new System.Drawing.Size(71, 15);
             this.baseLabel3.TabIndex = 10355;
             this.baseLabel3.Text = "差\u3000\u3000引";
-            this.baseLabel3.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel3.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel3.Value = "差\u3000\u3000引";
             // 
             // pnl_tsudo
@@ -789,7 +785,7 @@ namespace torrelio
             this.baseLabel1.Size = new System.Drawing.Size(71, 15);
             this.baseLabel1.TabIndex = 10399;
             this.baseLabel1.Text = "契 約 額";
-            this.baseLabel1.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel1.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel1.Value = "契 約 額";
             this.baseLabel1.Visible = false;
             // 
@@ -836,7 +832,7 @@ namespace torrelio
             this.keiyaku_gaku.TabIndex = 10398;
             this.keiyaku_gaku.TabStop = false;
             this.keiyaku_gaku.Text = "1,234";
-            this.keiyaku_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.keiyaku_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.keiyaku_gaku.ToUpper = false;
             this.keiyaku_gaku.Value = "1234";
             this.keiyaku_gaku.Visible = false;
@@ -854,7 +850,7 @@ namespace torrelio
             this.baseLabel35.Size = new System.Drawing.Size(71, 15);
             this.baseLabel35.TabIndex = 10397;
             this.baseLabel35.Text = "回 収 残";
-            this.baseLabel35.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel35.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel35.Value = "回 収 残";
             // 
             // seikyu_zan_tsudo
@@ -899,7 +895,7 @@ namespace torrelio
             this.seikyu_zan_tsudo.TabIndex = 10396;
             this.seikyu_zan_tsudo.TabStop = false;
             this.seikyu_zan_tsudo.Text = "1,234";
-            this.seikyu_zan_tsudo.TextKind = ((ControlUtil.TextKinds)(1));
+            this.seikyu_zan_tsudo.TextKind = ControlUtil.TextKinds.Money;
             this.seikyu_zan_tsudo.ToUpper = false;
             this.seikyu_zan_tsudo.Value = "1234";
             // 
@@ -916,7 +912,7 @@ namespace torrelio
             this.baseLabel36.Size = new System.Drawing.Size(71, 15);
             this.baseLabel36.TabIndex = 10395;
             this.baseLabel36.Text = "回 収 済";
-            this.baseLabel36.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel36.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel36.Value = "回 収 済";
             // 
             // keshi_gaku_tsudo
@@ -961,7 +957,7 @@ namespace torrelio
             this.keshi_gaku_tsudo.TabIndex = 10394;
             this.keshi_gaku_tsudo.TabStop = false;
             this.keshi_gaku_tsudo.Text = "1,234";
-            this.keshi_gaku_tsudo.TextKind = ((ControlUtil.TextKinds)(1));
+            this.keshi_gaku_tsudo.TextKind = ControlUtil.TextKinds.Money;
             this.keshi_gaku_tsudo.ToUpper = false;
             this.keshi_gaku_tsudo.Value = "1234";
             // 
@@ -1007,7 +1003,7 @@ namespace torrelio
             this.jucyu_gaku.TabIndex = 10371;
             this.jucyu_gaku.TabStop = false;
             this.jucyu_gaku.Text = "1,234";
-            this.jucyu_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.jucyu_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.jucyu_gaku.ToUpper = false;
             this.jucyu_gaku.Value = "1234";
             // 
@@ -1024,7 +1020,7 @@ namespace torrelio
             this.baseLabel20.Size = new System.Drawing.Size(71, 15);
             this.baseLabel20.TabIndex = 10372;
             this.baseLabel20.Text = "受 注 額";
-            this.baseLabel20.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel20.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel20.Value = "受 注 額";
             // 
             // baseLabel33
@@ -1041,7 +1037,7 @@ namespace torrelio
             this.baseLabel33.Size = new System.Drawing.Size(71, 15);
             this.baseLabel33.TabIndex = 10393;
             this.baseLabel33.Text = "前 受 金";
-            this.baseLabel33.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel33.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel33.Value = "前 受 金";
             // 
             // maeukekin
@@ -1087,7 +1083,7 @@ namespace torrelio
             this.maeukekin.TabIndex = 10392;
             this.maeukekin.TabStop = false;
             this.maeukekin.Text = "1,234";
-            this.maeukekin.TextKind = ((ControlUtil.TextKinds)(1));
+            this.maeukekin.TextKind = ControlUtil.TextKinds.Money;
             this.maeukekin.ToUpper = false;
             this.maeukekin.Value = "1234";
             // 
@@ -1104,7 +1100,7 @@ namespace torrelio
             this.baseLabel23.Size = new System.Drawing.Size(71, 15);
             this.baseLabel23.TabIndex = 10376;
             this.baseLabel23.Text = "今回売上";
-            this.baseLabel23.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel23.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel23.Value = "今回売上";
             this.baseLabel23.Visible = false;
             // 
@@ -1121,7 +1117,7 @@ namespace torrelio
             this.baseLabel24.Size = new System.Drawing.Size(71, 15);
             this.baseLabel24.TabIndex = 10378;
             this.baseLabel24.Text = "受 注 残";
-            this.baseLabel24.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel24.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel24.Value = "受 注 残";
             this.baseLabel24.Visible = false;
             // 
@@ -1139,7 +1135,7 @@ namespace torrelio
             this.baseLabel34.Size = new System.Drawing.Size(71, 15);
             this.baseLabel34.TabIndex = 10391;
             this.baseLabel34.Text = "売 掛 金";
-            this.baseLabel34.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel34.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel34.Value = "売 掛 金";
             // 
             // urikakekin
@@ -1185,7 +1181,7 @@ namespace torrelio
             this.urikakekin.TabIndex = 10390;
             this.urikakekin.TabStop = false;
             this.urikakekin.Text = "1,234";
-            this.urikakekin.TextKind = ((ControlUtil.TextKinds)(1));
+            this.urikakekin.TextKind = ControlUtil.TextKinds.Money;
             this.urikakekin.ToUpper = false;
             this.urikakekin.Value = "1234";
             // 
@@ -1232,7 +1228,7 @@ namespace torrelio
             this.kon_uri_gaku.TabIndex = 10375;
             this.kon_uri_gaku.TabStop = false;
             this.kon_uri_gaku.Text = "1,234";
-            this.kon_uri_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.kon_uri_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.kon_uri_gaku.ToUpper = false;
             this.kon_uri_gaku.Value = "1234";
             this.kon_uri_gaku.Visible = false;
@@ -1279,7 +1275,7 @@ namespace torrelio
             this.uri_gaku.TabIndex = 10373;
             this.uri_gaku.TabStop = false;
             this.uri_gaku.Text = "1,234";
-            this.uri_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.uri_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.uri_gaku.ToUpper = false;
             this.uri_gaku.Value = "1234";
             // 
@@ -1326,7 +1322,7 @@ namespace torrelio
             this.jucyu_zan.TabIndex = 10377;
             this.jucyu_zan.TabStop = false;
             this.jucyu_zan.Text = "1,234";
-            this.jucyu_zan.TextKind = ((ControlUtil.TextKinds)(1));
+            this.jucyu_zan.TextKind = ControlUtil.TextKinds.Money;
             this.jucyu_zan.ToUpper = false;
             this.jucyu_zan.Value = "1234";
             this.jucyu_zan.Visible = false;
@@ -1344,7 +1340,7 @@ namespace torrelio
             this.baseLabel22.Size = new System.Drawing.Size(71, 15);
             this.baseLabel22.TabIndex = 10374;
             this.baseLabel22.Text = "売 上 額";
-            this.baseLabel22.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel22.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel22.Value = "売 上 額";
             // 
             // total_gaku
@@ -1390,7 +1386,7 @@ namespace torrelio
             this.total_gaku.TabIndex = 90;
             this.total_gaku.TabStop = false;
             this.total_gaku.Text = "1,234";
-            this.total_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.total_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.total_gaku.ToUpper = false;
             this.total_gaku.Value = "1234";
             // 
@@ -1434,7 +1430,7 @@ namespace torrelio
             this.tesuryo.StaticMode = false;
             this.tesuryo.TabIndex = 70;
             this.tesuryo.Text = "1,234";
-            this.tesuryo.TextKind = ((ControlUtil.TextKinds)(1));
+            this.tesuryo.TextKind = ControlUtil.TextKinds.Money;
             this.tesuryo.ToUpper = false;
             this.tesuryo.Value = "1234";
             this.tesuryo.Visible = false;
@@ -1452,7 +1448,7 @@ namespace torrelio
             this.baseLabel13.Size = new System.Drawing.Size(71, 15);
             this.baseLabel13.TabIndex = 10302;
             this.baseLabel13.Text = "手 数 料";
-            this.baseLabel13.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel13.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel13.Value = "手 数 料";
             this.baseLabel13.Visible = false;
             // 
@@ -1469,7 +1465,7 @@ namespace torrelio
             this.baseLabel14.Size = new System.Drawing.Size(71, 15);
             this.baseLabel14.TabIndex = 10304;
             this.baseLabel14.Text = "調 整 額";
-            this.baseLabel14.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel14.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel14.Value = "調 整 額";
             this.baseLabel14.Visible = false;
             // 
@@ -1513,7 +1509,7 @@ namespace torrelio
             this.cyosei_gaku.StaticMode = false;
             this.cyosei_gaku.TabIndex = 80;
             this.cyosei_gaku.Text = "1,234";
-            this.cyosei_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.cyosei_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.cyosei_gaku.ToUpper = false;
             this.cyosei_gaku.Value = "1234";
             this.cyosei_gaku.Visible = false;
@@ -1531,7 +1527,7 @@ namespace torrelio
             this.baseLabel15.Size = new System.Drawing.Size(71, 15);
             this.baseLabel15.TabIndex = 10306;
             this.baseLabel15.Text = "合 計 額";
-            this.baseLabel15.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel15.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel15.Value = "合 計 額";
             this.baseLabel15.Visible = false;
             // 
@@ -1577,7 +1573,7 @@ namespace torrelio
             this.nyukin_kbn_nm.StaticMode = false;
             this.nyukin_kbn_nm.TabIndex = 10263;
             this.nyukin_kbn_nm.TabStop = false;
-            this.nyukin_kbn_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.nyukin_kbn_nm.TextKind = ControlUtil.TextKinds.Normal;
             this.nyukin_kbn_nm.ToUpper = false;
             this.nyukin_kbn_nm.Value = "";
             this.nyukin_kbn_nm.Visible = false;
@@ -1596,7 +1592,7 @@ namespace torrelio
             this.baseLabel6.Size = new System.Drawing.Size(71, 15);
             this.baseLabel6.TabIndex = 10262;
             this.baseLabel6.Text = "入金区分";
-            this.baseLabel6.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel6.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel6.Value = "入金区分";
             this.baseLabel6.Visible = false;
             // 
@@ -1640,7 +1636,7 @@ namespace torrelio
             this.nyukin_kbn.StaticMode = false;
             this.nyukin_kbn.TabIndex = 50;
             this.nyukin_kbn.Text = "99";
-            this.nyukin_kbn.TextKind = ((ControlUtil.TextKinds)(7));
+            this.nyukin_kbn.TextKind = ControlUtil.TextKinds.Code;
             this.nyukin_kbn.ToUpper = false;
             this.nyukin_kbn.Value = "99";
             this.nyukin_kbn.Visible = false;
@@ -1703,7 +1699,7 @@ namespace torrelio
             this.seikyu_ymd.StaticMode = false;
             this.seikyu_ymd.TabIndex = 10313;
             this.seikyu_ymd.TabStop = false;
-            this.seikyu_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.seikyu_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.seikyu_ymd.ToUpper = false;
             this.seikyu_ymd.Value = "";
             this.seikyu_ymd.Visible = false;
@@ -1721,7 +1717,7 @@ namespace torrelio
             this.baseLabel18.Size = new System.Drawing.Size(55, 15);
             this.baseLabel18.TabIndex = 10314;
             this.baseLabel18.Text = "請求日";
-            this.baseLabel18.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel18.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel18.Value = "請求日";
             this.baseLabel18.Visible = false;
             // 
@@ -1764,7 +1760,7 @@ namespace torrelio
             this.keshi_seikyu_ymd.Size = new System.Drawing.Size(90, 22);
             this.keshi_seikyu_ymd.StaticMode = false;
             this.keshi_seikyu_ymd.TabIndex = 210;
-            this.keshi_seikyu_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.keshi_seikyu_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.keshi_seikyu_ymd.ToUpper = false;
             this.keshi_seikyu_ymd.Value = "";
             this.keshi_seikyu_ymd.Visible = false;
@@ -1797,7 +1793,7 @@ namespace torrelio
             this.baseLabel11.Size = new System.Drawing.Size(55, 15);
             this.baseLabel11.TabIndex = 10368;
             this.baseLabel11.Text = "請求書";
-            this.baseLabel11.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel11.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel11.Value = "請求書";
             this.baseLabel11.Visible = false;
             // 
@@ -1843,7 +1839,7 @@ namespace torrelio
             this.seikyu_flg.StaticMode = false;
             this.seikyu_flg.TabIndex = 10317;
             this.seikyu_flg.TabStop = false;
-            this.seikyu_flg.TextKind = ((ControlUtil.TextKinds)(0));
+            this.seikyu_flg.TextKind = ControlUtil.TextKinds.Normal;
             this.seikyu_flg.ToUpper = false;
             this.seikyu_flg.Value = "";
             this.seikyu_flg.Visible = false;
@@ -1993,7 +1989,7 @@ namespace torrelio
             this.nyukin_term_id.StaticMode = false;
             this.nyukin_term_id.TabIndex = 120;
             this.nyukin_term_id.Text = "999";
-            this.nyukin_term_id.TextKind = ((ControlUtil.TextKinds)(7));
+            this.nyukin_term_id.TextKind = ControlUtil.TextKinds.Code;
             this.nyukin_term_id.ToUpper = false;
             this.nyukin_term_id.Value = "999";
             this.nyukin_term_id.Visible = false;
@@ -2040,7 +2036,7 @@ namespace torrelio
             this.nyukin_term_id_nm.StaticMode = false;
             this.nyukin_term_id_nm.TabIndex = 10365;
             this.nyukin_term_id_nm.TabStop = false;
-            this.nyukin_term_id_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.nyukin_term_id_nm.TextKind = ControlUtil.TextKinds.Normal;
             this.nyukin_term_id_nm.ToUpper = false;
             this.nyukin_term_id_nm.Value = "";
             this.nyukin_term_id_nm.Visible = false;
@@ -2059,7 +2055,7 @@ namespace torrelio
             this.baseLabel10.Size = new System.Drawing.Size(71, 15);
             this.baseLabel10.TabIndex = 10364;
             this.baseLabel10.Text = "端末識別";
-            this.baseLabel10.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel10.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel10.Value = "端末識別";
             this.baseLabel10.Visible = false;
             // 
@@ -2103,7 +2099,7 @@ namespace torrelio
             this.tegata_no.Size = new System.Drawing.Size(140, 22);
             this.tegata_no.StaticMode = false;
             this.tegata_no.TabIndex = 115;
-            this.tegata_no.TextKind = ((ControlUtil.TextKinds)(7));
+            this.tegata_no.TextKind = ControlUtil.TextKinds.Code;
             this.tegata_no.ToUpper = false;
             this.tegata_no.Value = "";
             // 
@@ -2121,7 +2117,7 @@ namespace torrelio
             this.baseLabel9.Size = new System.Drawing.Size(71, 15);
             this.baseLabel9.TabIndex = 10362;
             this.baseLabel9.Text = "手形番号";
-            this.baseLabel9.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel9.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel9.Value = "手形番号";
             // 
             // tegata_ymd
@@ -2164,7 +2160,7 @@ namespace torrelio
             this.tegata_ymd.Size = new System.Drawing.Size(90, 22);
             this.tegata_ymd.StaticMode = false;
             this.tegata_ymd.TabIndex = 110;
-            this.tegata_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.tegata_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.tegata_ymd.ToUpper = false;
             this.tegata_ymd.Value = "";
             // 
@@ -2182,7 +2178,7 @@ namespace torrelio
             this.tegata_ymd_label.TabIndex = 10359;
             this.tegata_ymd_label.Text = "手形期日";
             this.tegata_ymd_label.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.tegata_ymd_label.TextKind = ((ControlUtil.TextKinds)(0));
+            this.tegata_ymd_label.TextKind = ControlUtil.TextKinds.Normal;
             this.tegata_ymd_label.Value = "手形期日";
             // 
             // calendarButton1
@@ -2241,7 +2237,7 @@ namespace torrelio
             this.baseLabel29.Size = new System.Drawing.Size(55, 15);
             this.baseLabel29.TabIndex = 10351;
             this.baseLabel29.Text = "担当者";
-            this.baseLabel29.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel29.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel29.Value = "担当者";
             // 
             // codeListButton2
@@ -2300,7 +2296,7 @@ namespace torrelio
             this.furikikan.StaticMode = false;
             this.furikikan.TabIndex = 105;
             this.furikikan.Text = "99";
-            this.furikikan.TextKind = ((ControlUtil.TextKinds)(7));
+            this.furikikan.TextKind = ControlUtil.TextKinds.Code;
             this.furikikan.ToUpper = false;
             this.furikikan.Value = "99";
             // 
@@ -2346,7 +2342,7 @@ namespace torrelio
             this.furikikan_nm.StaticMode = false;
             this.furikikan_nm.TabIndex = 10348;
             this.furikikan_nm.TabStop = false;
-            this.furikikan_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.furikikan_nm.TextKind = ControlUtil.TextKinds.Normal;
             this.furikikan_nm.ToUpper = false;
             this.furikikan_nm.Value = "";
             // 
@@ -2364,7 +2360,7 @@ namespace torrelio
             this.baseLabel12.Size = new System.Drawing.Size(71, 15);
             this.baseLabel12.TabIndex = 10347;
             this.baseLabel12.Text = "振込機関";
-            this.baseLabel12.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel12.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel12.Value = "振込機関";
             // 
             // searchButton2
@@ -2418,7 +2414,7 @@ namespace torrelio
             this.nyukin_no.Size = new System.Drawing.Size(75, 22);
             this.nyukin_no.StaticMode = false;
             this.nyukin_no.TabIndex = 10;
-            this.nyukin_no.TextKind = ((ControlUtil.TextKinds)(7));
+            this.nyukin_no.TextKind = ControlUtil.TextKinds.Code;
             this.nyukin_no.ToUpper = true;
             this.nyukin_no.Value = "";
             // 
@@ -2474,7 +2470,7 @@ namespace torrelio
             this.uri_no.StaticMode = false;
             this.uri_no.TabIndex = 30;
             this.uri_no.TabStop = false;
-            this.uri_no.TextKind = ((ControlUtil.TextKinds)(7));
+            this.uri_no.TextKind = ControlUtil.TextKinds.Code;
             this.uri_no.ToUpper = true;
             this.uri_no.Value = "";
             // 
@@ -2491,7 +2487,7 @@ namespace torrelio
             this.baseLabel16.Size = new System.Drawing.Size(103, 15);
             this.baseLabel16.TabIndex = 10311;
             this.baseLabel16.Text = "受注/売上No.";
-            this.baseLabel16.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel16.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel16.Value = "受注/売上No.";
             // 
             // baseLabel21
@@ -2508,7 +2504,7 @@ namespace torrelio
             this.baseLabel21.Size = new System.Drawing.Size(71, 15);
             this.baseLabel21.TabIndex = 10308;
             this.baseLabel21.Text = "備\u3000\u3000考";
-            this.baseLabel21.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel21.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel21.Value = "備\u3000\u3000考";
             // 
             // nyukin_ymd
@@ -2550,7 +2546,7 @@ namespace torrelio
             this.nyukin_ymd.Size = new System.Drawing.Size(90, 22);
             this.nyukin_ymd.StaticMode = false;
             this.nyukin_ymd.TabIndex = 20;
-            this.nyukin_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.nyukin_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.nyukin_ymd.ToUpper = false;
             this.nyukin_ymd.Value = "";
             // 
@@ -2567,7 +2563,7 @@ namespace torrelio
             this.baseLabel17.Size = new System.Drawing.Size(55, 15);
             this.baseLabel17.TabIndex = 10294;
             this.baseLabel17.Text = "処理日";
-            this.baseLabel17.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel17.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel17.Value = "処理日";
             // 
             // calendarButton2
@@ -2635,7 +2631,7 @@ namespace torrelio
             this.tok_cd.Size = new System.Drawing.Size(90, 22);
             this.tok_cd.StaticMode = false;
             this.tok_cd.TabIndex = 40;
-            this.tok_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.tok_cd.TextKind = ControlUtil.TextKinds.Code;
             this.tok_cd.ToUpper = false;
             this.tok_cd.Value = "";
             // 
@@ -2652,7 +2648,7 @@ namespace torrelio
             this.tok_cd_label.TabIndex = 10299;
             this.tok_cd_label.Text = "得意先";
             this.tok_cd_label.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.tok_cd_label.TextKind = ((ControlUtil.TextKinds)(0));
+            this.tok_cd_label.TextKind = ControlUtil.TextKinds.Normal;
             this.tok_cd_label.Value = "得意先";
             // 
             // tok_nm
@@ -2697,7 +2693,7 @@ namespace torrelio
             this.tok_nm.StaticMode = false;
             this.tok_nm.TabIndex = 10297;
             this.tok_nm.TabStop = false;
-            this.tok_nm.TextKind = ((ControlUtil.TextKinds)(6));
+            this.tok_nm.TextKind = ControlUtil.TextKinds.Zenkaku;
             this.tok_nm.ToUpper = false;
             this.tok_nm.Value = "";
             // 
@@ -2714,7 +2710,7 @@ namespace torrelio
             this.baseLabel7.Size = new System.Drawing.Size(95, 15);
             this.baseLabel7.TabIndex = 10293;
             this.baseLabel7.Text = "最新入金No.";
-            this.baseLabel7.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel7.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel7.Value = "最新入金No.";
             // 
             // last_den_no
@@ -2759,7 +2755,7 @@ namespace torrelio
             this.last_den_no.TabIndex = 10292;
             this.last_den_no.TabStop = false;
             this.last_den_no.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.last_den_no.TextKind = ((ControlUtil.TextKinds)(7));
+            this.last_den_no.TextKind = ControlUtil.TextKinds.Code;
             this.last_den_no.ToUpper = true;
             this.last_den_no.Value = "";
             // 
@@ -2776,7 +2772,7 @@ namespace torrelio
             this.baseLabel19.Size = new System.Drawing.Size(63, 15);
             this.baseLabel19.TabIndex = 10291;
             this.baseLabel19.Text = "入金No.";
-            this.baseLabel19.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel19.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel19.Value = "入金No.";
             // 
             // baseLabel4
@@ -2793,7 +2789,7 @@ namespace torrelio
             this.baseLabel4.Size = new System.Drawing.Size(71, 15);
             this.baseLabel4.TabIndex = 10253;
             this.baseLabel4.Text = "入 金 額";
-            this.baseLabel4.TextKind = ((ControlUtil.TextKinds)(15));
+            this.baseLabel4.TextKind = ControlUtil.TextKinds.Title;
             this.baseLabel4.Value = "入 金 額";
             // 
             // nyukin_gaku
@@ -2839,7 +2835,7 @@ namespace torrelio
             this.nyukin_gaku.TabIndex = 60;
             this.nyukin_gaku.TabStop = false;
             this.nyukin_gaku.Text = "1,234";
-            this.nyukin_gaku.TextKind = ((ControlUtil.TextKinds)(1));
+            this.nyukin_gaku.TextKind = ControlUtil.TextKinds.Money;
             this.nyukin_gaku.ToUpper = false;
             this.nyukin_gaku.Value = "1234";
             this.nyukin_gaku.Visible = false;
@@ -2885,7 +2881,7 @@ namespace torrelio
             this.han_name.TabIndex = 10368;
             this.han_name.TabStop = false;
             this.han_name.Text = "99";
-            this.han_name.TextKind = ((ControlUtil.TextKinds)(7));
+            this.han_name.TextKind = ControlUtil.TextKinds.Code;
             this.han_name.ToUpper = false;
             this.han_name.Value = "99";
             this.han_name.Visible = false;
@@ -2930,7 +2926,7 @@ namespace torrelio
             this.eig_cd.StaticMode = false;
             this.eig_cd.TabIndex = 10406;
             this.eig_cd.Text = "999";
-            this.eig_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.eig_cd.TextKind = ControlUtil.TextKinds.Code;
             this.eig_cd.ToUpper = false;
             this.eig_cd.Value = "999";
             this.eig_cd.Visible = false;
@@ -2978,7 +2974,7 @@ namespace torrelio
             this.eig_nm.TabIndex = 10408;
             this.eig_nm.TabStop = false;
             this.eig_nm.Text = "あああああ";
-            this.eig_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.eig_nm.TextKind = ControlUtil.TextKinds.Normal;
             this.eig_nm.ToUpper = false;
             this.eig_nm.Value = "あああああ";
             this.eig_nm.Visible = false;
@@ -2997,7 +2993,7 @@ namespace torrelio
             this.baseLabel45.Size = new System.Drawing.Size(55, 15);
             this.baseLabel45.TabIndex = 10407;
             this.baseLabel45.Text = "営業所";
-            this.baseLabel45.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel45.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel45.Value = "営業所";
             this.baseLabel45.Visible = false;
             // 
@@ -3060,7 +3056,7 @@ namespace torrelio
             this.mtok_eig_cd.StaticMode = false;
             this.mtok_eig_cd.TabIndex = 10410;
             this.mtok_eig_cd.TabStop = false;
-            this.mtok_eig_cd.TextKind = ((ControlUtil.TextKinds)(0));
+            this.mtok_eig_cd.TextKind = ControlUtil.TextKinds.Normal;
             this.mtok_eig_cd.ToUpper = false;
             this.mtok_eig_cd.Value = "";
             this.mtok_eig_cd.Visible = false;
@@ -3151,7 +3147,7 @@ namespace torrelio
             this.baseLabel25.Size = new System.Drawing.Size(55, 15);
             this.baseLabel25.TabIndex = 10300;
             this.baseLabel25.Text = "仕入先";
-            this.baseLabel25.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel25.TextKind = ControlUtil.TextKinds.Normal;
             this.baseLabel25.Value = "仕入先";
             // 
             // sir_nm
@@ -3195,7 +3191,7 @@ namespace torrelio
             this.sir_nm.StaticMode = false;
             this.sir_nm.TabIndex = 10298;
             this.sir_nm.TabStop = false;
-            this.sir_nm.TextKind = ((ControlUtil.TextKinds)(6));
+            this.sir_nm.TextKind = ControlUtil.TextKinds.Zenkaku;
             this.sir_nm.ToUpper = false;
             this.sir_nm.Value = "";
             // 
@@ -3238,7 +3234,7 @@ namespace torrelio
             this.sir_cd.Size = new System.Drawing.Size(55, 22);
             this.sir_cd.StaticMode = false;
             this.sir_cd.TabIndex = 41;
-            this.sir_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.sir_cd.TextKind = ControlUtil.TextKinds.Code;
             this.sir_cd.ToUpper = false;
             this.sir_cd.Value = "";
             // 
@@ -3282,7 +3278,7 @@ namespace torrelio
             this.input_ymd.Size = new System.Drawing.Size(90, 22);
             this.input_ymd.StaticMode = false;
             this.input_ymd.TabIndex = 190;
-            this.input_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.input_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.input_ymd.ToUpper = false;
             this.input_ymd.Value = "";
             // 
@@ -3315,7 +3311,7 @@ namespace torrelio
             this.lbl_input_ymd.Size = new System.Drawing.Size(55, 15);
             this.lbl_input_ymd.TabIndex = 10415;
             this.lbl_input_ymd.Text = "入力日";
-            this.lbl_input_ymd.TextKind = ((ControlUtil.TextKinds)(0));
+            this.lbl_input_ymd.TextKind = ControlUtil.TextKinds.Normal;
             this.lbl_input_ymd.Value = "入力日";
             // 
             // btnTokLink

@@ -1,7 +1,6 @@
 namespace torrelio
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class BASV0232 : RegistMainteForm

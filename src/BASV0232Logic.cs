@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.Linq;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 using torrelio.verifier;
 using Lib;
