@@ -68,7 +68,7 @@ namespace torrelio
             try
             {
                 //入金No.がない場合はスルー
-                if (string.IsNullOrEmpty(((BaseSimpleLogic)this.logic).getFieldString("nyukin_no")))
+                if (string.IsNullOrEmpty(this.logic.getFieldString("nyukin_no")))
                 {
                     // With no payment number entered, F2 does nothing: no search runs and no
                     // message is shown.
@@ -77,8 +77,8 @@ namespace torrelio
 
                 //検索ボタンのonclick相当を自動実行
                 //検索ボタンクリックの代わり
-                ((BaseSimpleLogic)this.logic).focusField("han_name"); //フォーカスを退避
-                ((BaseSimpleLogic)this.logic).searchEvent();// ボタンクリックを代行
+                this.logic.focusField("han_name"); //フォーカスを退避
+                this.logic.searchEvent();// ボタンクリックを代行
                 return;
             }
             catch (Exception er)

@@ -289,13 +289,13 @@ namespace torrelio
             int rowNo = GRD_keshi.getEventRowNo();
             // The row index comes from the grid's event row, so callers that loop must call
             // setEventRowNo first.
-            bool check = GRD_keshi.getCellChecked(((DataGridView)GRD_keshi).Rows[rowNo].Cells["select_flg"].Value);
+            bool check = GRD_keshi.getCellChecked(GRD_keshi.Rows[rowNo].Cells["select_flg"].Value);
             if (check)
             {
                 decimal zKin = 0;
                 decimal nKin = 0;
-                decimal.TryParse(GRD_keshi.getCellString(((DataGridView)GRD_keshi).Rows[rowNo].Cells["zeikomi_gaku"].Value), out zKin);
-                decimal.TryParse(GRD_keshi.getCellString(((DataGridView)GRD_keshi).Rows[rowNo].Cells["nyukin_gaku"].Value), out nKin);
+                decimal.TryParse(GRD_keshi.getCellString(GRD_keshi.Rows[rowNo].Cells["zeikomi_gaku"].Value), out zKin);
+                decimal.TryParse(GRD_keshi.getCellString(GRD_keshi.Rows[rowNo].Cells["nyukin_gaku"].Value), out nKin);
                 decimal keshiKin = zKin - nKin;
 
                 decimal sash = 0;
@@ -312,11 +312,11 @@ namespace torrelio
                 {
                     c = true;
                 }
-                ((DataGridView)GRD_keshi).Rows[rowNo].Cells["keshi_gaku"].Value = keshiKin;
+                GRD_keshi.Rows[rowNo].Cells["keshi_gaku"].Value = keshiKin;
             }
             else
             {
-                ((DataGridView)GRD_keshi).Rows[rowNo].Cells["keshi_gaku"].Value = "";
+                GRD_keshi.Rows[rowNo].Cells["keshi_gaku"].Value = "";
             }
             // Totals and sashihiki must be recalculated after every row change, because the
             // auto-allocation loops read them back.
@@ -331,7 +331,7 @@ namespace torrelio
             BaseGrid GRD_keshi = (BaseGrid)thisForm.getControl("grdList_keshi");
             bool Clear = false;
             // 何かチェックあればクリア
-            foreach (DataGridViewRow row in ((DataGridView)GRD_keshi).Rows)
+            foreach (DataGridViewRow row in GRD_keshi.Rows)
             {
                 // Hidden rows and the blank new-entry row never count as selected.
                 if (row.Visible == false)
@@ -360,7 +360,7 @@ namespace torrelio
             // 自動配分
             else
             {
-                foreach (DataGridViewRow row in ((DataGridView)GRD_keshi).Rows)
+                foreach (DataGridViewRow row in GRD_keshi.Rows)
                 {
                     // Re-read on every row because changeSelectFlg fires change_keshi_gaku, which
                     // recalculates sashihiki after each allocation.
@@ -412,7 +412,7 @@ namespace torrelio
                 {
                     keshiClear();
                     BaseGrid GRD_keshi = (BaseGrid)thisForm.getControl("grdList_keshi");
-                    foreach (DataGridViewRow row in ((DataGridView)GRD_keshi).Rows)
+                    foreach (DataGridViewRow row in GRD_keshi.Rows)
                     {
                         if (row.Visible == false)
                         {
@@ -438,7 +438,7 @@ namespace torrelio
         public void keshiClear()
         {
             BaseGrid GRD_keshi = (BaseGrid)thisForm.getControl("grdList_keshi");
-            foreach (DataGridViewRow row in ((DataGridView)GRD_keshi).Rows)
+            foreach (DataGridViewRow row in GRD_keshi.Rows)
             {
                 if (row.Visible == false)
                 {
@@ -579,31 +579,31 @@ namespace torrelio
         public void copyKbn()
         {
             BaseGrid GRD_kbn = (BaseGrid)thisForm.getControl("grdList_kbn");
-            if (((DataGridView)GRD_kbn).CurrentRow == null)
+            if (GRD_kbn.CurrentRow == null)
             {
                 // Nothing happens when the grid has no current row.
                 return;
             }
-            if (((DataGridView)GRD_kbn).CurrentRow.Index < 0)
+            if (GRD_kbn.CurrentRow.Index < 0)
             {
                 focusField("grdList_kbn");
                 return;
             }
 
-            int currRowIndex = ((DataGridView)GRD_kbn).CurrentRow.Index;
+            int currRowIndex = GRD_kbn.CurrentRow.Index;
             int addRowIndex = currRowIndex + 1;
             // The new row goes directly below the current one, and every cell is copied from the
             // current row.
             GRD_kbn.insertRow(addRowIndex, 1);
 
             //'【共通処理】行を複製する
-            DataGridViewRow currRow = ((DataGridView)GRD_kbn).Rows[currRowIndex];
+            DataGridViewRow currRow = GRD_kbn.Rows[currRowIndex];
             foreach (DataGridViewCell storeCell in currRow.Cells)
             {
-                ((DataGridView)GRD_kbn)[storeCell.ColumnIndex, addRowIndex].Value = ((DataGridView)GRD_kbn)[storeCell.ColumnIndex, currRowIndex].Value;
+                GRD_kbn[storeCell.ColumnIndex, addRowIndex].Value = GRD_kbn[storeCell.ColumnIndex, currRowIndex].Value;
             }
-            ((DataGridView)GRD_kbn)["rec_flg", addRowIndex].Value = 0;
-            ((DataGridView)GRD_kbn)["chg_flg", addRowIndex].Value = 1;
+            GRD_kbn["rec_flg", addRowIndex].Value = 0;
+            GRD_kbn["chg_flg", addRowIndex].Value = 1;
 
             setListFieldFocus("grdList_kbn", addRowIndex, "nyukin_gaku");
             focusField("grdList_kbn");
