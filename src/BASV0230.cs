@@ -21,7 +21,7 @@ namespace torrelio
 		public BASV0230()
         {
             InitializeComponent();
-            // Every handler casts logic to BASV0230Logic or BaseSimpleLogic, so it must stay a
+            // The dispatch, grid and button handlers cast logic to BASV0230Logic, so it must stay a
             // BASV0230Logic. It is built after InitializeComponent so the form's controls already
             // exist when it receives this form.
             logic = new BASV0230Logic(this);

@@ -164,7 +164,7 @@ namespace torrelio
                     else
                     {
                         DialogResult dr = MessageUtil.showMessage("BASV0230_01");
-                        if (!(dr == DialogResult.Yes))
+                        if (dr != DialogResult.Yes)
                         {
                             lockUpdateProc();
                         }
@@ -343,8 +343,7 @@ namespace torrelio
                 // ----------
                 // 入金NO取得
                 // ----------
-                string denNo = "";
-                denNo += getFieldString("nyukin_no");
+                string denNo = getFieldString("nyukin_no");
 
                 // Printing needs a saved payment number; the print kind selection is cleared so
                 // the dropdown can be used again.
@@ -406,7 +405,7 @@ namespace torrelio
                 // sheet settings must be filled without gaps.
                 for (int i = 1; i < 5; i++)
                 {
-                    koumokuValue = getNullString(ht["koumoku" + getNullString(i)]);
+                    koumokuValue = getNullString(ht["koumoku" + i]);
 
                     if (!string.IsNullOrEmpty(koumokuValue))
                     {

@@ -25,9 +25,9 @@ namespace torrelio
         protected override void initCustom()
         {
             // Stored in the session so later scripts can branch on the billing-plan mode.
-            base.setSessionLocalString("sei_plan", seiPlan ? "1" : "0");
+            setSessionLocalString("sei_plan", seiPlan ? "1" : "0");
 
-            bool tukSei = "1".Equals(CodeUtil.getName("99", "uk-only"));
+            bool isUkOnly = "1".Equals(CodeUtil.getName("99", "uk-only"));
             //'フォーカスセルを設定
             string cfgStr = CodeUtil.getName("90", "v0232-fkbn");
             if (!string.IsNullOrEmpty(cfgStr))
@@ -104,10 +104,10 @@ namespace torrelio
                     GRD_keshi.Columns["biko1"].Width += splitNum;
                 }
 
-                SplitContainer register = (SplitContainer)thisForm.getControl("splitContainer1");
+                SplitContainer splitContainer = (SplitContainer)thisForm.getControl("splitContainer1");
                 // Uses the default of 30 when unset, giving 415. The splitter moves by the same
                 // amount the biko1 column widened.
-                register.SplitterDistance = 445 - splitNum;
+                splitContainer.SplitterDistance = 445 - splitNum;
             }
             if ("1".Equals(CodeUtil.getName("99", "kkbn-v0232")))
             {
@@ -135,7 +135,7 @@ namespace torrelio
                 setListColVisible("grdList_keshi", new string[] { "kon_keshi_zan" }, false, false);
             }
             setGroupVisible("ckbn", "1".Equals(CodeUtil.getName("99", "ckbn-v0232")));
-            setGroupVisible("tsudo", !tukSei);
+            setGroupVisible("tsudo", !isUkOnly);
             setGroupVisible("keshi-uri", !seiPlan);
 
             SystemUtil.setFieldTitle(this, "tok_cd_label", "tokui");
@@ -273,18 +273,18 @@ namespace torrelio
             if (price < 0)
             {
                 setFieldString("maeukekin", (-price).ToString());
-                setFieldString("urikakekin", 0.ToString());
+                setFieldString("urikakekin", "0");
             }
             else
             {
-                setFieldString("maeukekin", 0.ToString());
+                setFieldString("maeukekin", "0");
                 setFieldString("urikakekin", price.ToString());
             }
         }
 
         private bool changeSelectFlg()
         {
-            bool c = false;
+            bool isFullKeshi = false;
             BaseGrid GRD_keshi = (BaseGrid)thisForm.getControl("grdList_keshi");
             int rowNo = GRD_keshi.getEventRowNo();
             // The row index comes from the grid's event row, so callers that loop must call
@@ -310,7 +310,7 @@ namespace torrelio
                 }
                 else
                 {
-                    c = true;
+                    isFullKeshi = true;
                 }
                 GRD_keshi.Rows[rowNo].Cells["keshi_gaku"].Value = keshiKin;
             }
@@ -322,14 +322,14 @@ namespace torrelio
             // auto-allocation loops read them back.
             checkFormEvent("change_keshi_gaku");
 
-            return c;
+            return isFullKeshi;
         }
 
         public void autoKeshiEx()
         {
             decimal sashihiki = 0;
             BaseGrid GRD_keshi = (BaseGrid)thisForm.getControl("grdList_keshi");
-            bool Clear = false;
+            bool isChecked = false;
             // 何かチェックあればクリア
             foreach (DataGridViewRow row in GRD_keshi.Rows)
             {
@@ -348,12 +348,12 @@ namespace torrelio
                 // auto-allocate.
                 if (GRD_keshi.getCellChecked(row.Cells["select_flg"].Value))
                 {
-                    Clear = true;
+                    isChecked = true;
                     break;
                 }
             }
             // 全クリア
-            if (Clear)
+            if (isChecked)
             {
                 keshiClear();
             }
@@ -640,12 +640,12 @@ namespace torrelio
             if (!string.IsNullOrEmpty(w_tok_cd))
             {
                 Hashtable initValues = new Hashtable();
-                BaseEntryForm EK0010 = (BaseEntryForm)AssemblyUtil.createInstance("BASV1020");
+                BaseEntryForm frm = (BaseEntryForm)AssemblyUtil.createInstance("BASV1020");
                 initValues.Add("tok_cd", w_tok_cd);
-                EK0010.initValues = initValues;
+                frm.initValues = initValues;
 
                 //'Show()ではなくShowDialog()で開く
-                showModal(EK0010);
+                showModal(frm);
 
                 //'入力画面を離れるときは、コードの辞書をクリア
                 CodeUtil.clearAll();
